@@ -32,7 +32,7 @@ namespace PelviTix
             //DGV leegmaken
             dgvSelect.Columns.Clear();
             //SQL opbouwen
-            string sqlTabel = "Select * from MA" + Program.VestigingString + "JALNOVANAdministraties";
+            string sqlTabel = "Select * from " + ScriptaUtil.Program.ApplicatiePrefix + Program.VestigingString + "JALNOVANAdministraties";
             // Without the filter, inactive administrations are listed too.
             if (rbActief.Checked)
             {

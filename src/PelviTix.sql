@@ -1,10 +1,11 @@
 -- Schema of PelviTix: the database, the app's user, the tables of branch 001 and the field table
 -- ScriptaVelden that LaadStamgegevens / SaveStamgegevens2014Async use. Can be loaded again.
+-- The user may use pelvitix_test too: test.sh loads this file there for the tests.
 CREATE DATABASE IF NOT EXISTS pelvitix;
 CREATE USER IF NOT EXISTS 'pelvitix'@'localhost' IDENTIFIED BY 'pelvitix';
 CREATE USER IF NOT EXISTS 'pelvitix'@'127.0.0.1' IDENTIFIED BY 'pelvitix';
-GRANT ALL PRIVILEGES ON pelvitix.* TO 'pelvitix'@'localhost';
-GRANT ALL PRIVILEGES ON pelvitix.* TO 'pelvitix'@'127.0.0.1';
+GRANT ALL PRIVILEGES ON `pelvitix%`.* TO 'pelvitix'@'localhost';
+GRANT ALL PRIVILEGES ON `pelvitix%`.* TO 'pelvitix'@'127.0.0.1';
 USE pelvitix;
 
 CREATE TABLE IF NOT EXISTS JALNOVAN001JALNOVANAdministraties (

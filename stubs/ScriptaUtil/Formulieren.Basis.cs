@@ -45,9 +45,11 @@ namespace ScriptaUtil
             tbScriptaAantal.Name = "tbScriptaAantal";
             tbScriptaAantal.ReadOnly = true;
             tbScriptaAantal.SetBounds(1080, 13, 50, 20);
+            rbActief.Name = "rbActief";
             rbActief.Text = "Actief";
             rbActief.Checked = true;
             rbActief.SetBounds(8, 14, 70, 20);
+            rbAlle.Name = "rbAlle";
             rbAlle.Text = "Alle";
             rbAlle.SetBounds(80, 14, 60, 20);
             gbActief.Name = "gbActief";

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -103,6 +104,19 @@ namespace PelviTix.Tests
         public static void Klik(Control ouder, string knop)
         {
             Control<Button>(ouder, knop).PerformClick();
+        }
+
+        /// <summary>Een klik op een cel van het grid, zoals de gebruiker die geeft.</summary>
+        public static void KlikCel(DataGridView dgv, string kolom, int regel)
+        {
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(dgv.Columns[kolom].Index, regel) });
+        }
+
+        /// <summary>Het formulier wordt weer actief, zoals wanneer de gebruiker ernaar terugkeert.</summary>
+        public static void Activeer(Form frm)
+        {
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { EventArgs.Empty });
         }
 
         public static string MaakDirectory(string naam, params string[] bestanden)
