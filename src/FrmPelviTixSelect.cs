@@ -87,7 +87,7 @@ namespace PelviTix
             switch (tbFactuurStatus.Text)
             {
                 case "0":
-                    sqlFacturen += " and JALNOVANFactuurGoedgekeurd = false";
+                    sqlFacturen += " and JALNOVANGoedgekeurd = false";
                     break;
                 case "1":
                     sqlFacturen += " and JALNOVANGoedgekeurd = true and (isnull(JALNOVANDagboekBladzijde) or JALNOVANDagboekBladzijde = '') ";
@@ -368,7 +368,7 @@ namespace PelviTix
         {
             // Clearing JALNOVANSubNr makes the invoice fall out of status 3 again. The grid only shows
             // the change after the next fill. For a scan row with number 0 no record matches.
-            await ScriptaMySql.RunSQLAsync("Update MA" + Program.VestigingString + "PelviTix set JALNOVANSubNr = null where JALNOVANFactuurNummmer = " + dgvSelect.Rows[RegelNummer].Cells["JALNOVANFactuurNummmer"].Value?.ToString(),"");    // Uitvoeren kan ook, als er nog niets is geparseerd
+            await ScriptaMySql.RunSQLAsync("Update " + ScriptaUtil.Program.ApplicatiePrefix + Program.VestigingString + "PelviTix set JALNOVANSubNr = null where JALNOVANFactuurNummmer = " + dgvSelect.Rows[RegelNummer].Cells["JALNOVANFactuurNummmer"].Value?.ToString(),"");    // Uitvoeren kan ook, als er nog niets is geparseerd
         }
         private void OptieFactuurNaarSorteer(object sender, EventArgs e)
         {

@@ -47,10 +47,19 @@ namespace ScriptaUtil
             AddTekstKolom(dgv, Naam, Kop, Veld, Breedte, Decimalen);
         }
 
+        // De vlaggen zijn getallen: 1 aangevinkt, 0 (of leeg) niet
+        private class VlagCel : DataGridViewCheckBoxCell
+        {
+            protected override object GetValue(int rowIndex)
+            {
+                object waarde = base.GetValue(rowIndex);
+                return waarde != null && waarde != DBNull.Value && Convert.ToBoolean(waarde);
+            }
+        }
+
         public static void AddCheckBoxKolom(DataGridView dgv, string Naam, string Kop, string Veld, int Breedte, string ToolTip, bool Wijzigbaar = false)
         {
-            // De vlaggen zijn getallen: 1 aangevinkt, 0 niet
-            Kolom(dgv, new DataGridViewCheckBoxColumn { TrueValue = (sbyte)1, FalseValue = (sbyte)0 }, Naam, Kop, Veld, Breedte, ToolTip);
+            Kolom(dgv, new DataGridViewCheckBoxColumn { CellTemplate = new VlagCel() }, Naam, Kop, Veld, Breedte, ToolTip);
         }
 
         public static void AddButtonKolom(DataGridView dgv, string Naam, string Tekst, int Breedte, string ToolTip)
