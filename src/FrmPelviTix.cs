@@ -207,7 +207,7 @@ namespace PelviTix
                 tbAantalGoedTeKeuren.Text = (bestanden.GetUpperBound(0) - i).ToString();
                 if (bestanden[i].Substring(bestanden[i].LastIndexOf('.')).ToLower() == ".pdf")
                 {
-                    lstFactuurActies.Add("Gezocht wordt naar factuur: " + bestanden[i].Substring(bestanden[i].LastIndexOf('\\')).ToLower());
+                    lstFactuurActies.Add("Gezocht wordt naar factuur: " + bestanden[i].Substring(bestanden[i].LastIndexOf(Path.DirectorySeparatorChar)).ToLower());
                     string selectString = "JALNOVANBestandsnaam = '" + bestanden[i].Replace("\\", "/").Replace("'", "''") + "' ";
                     DataRow[] drToegewezenFactuur = dtToegewezenFacturen.Select(selectString);
                     lstFactuurActies.Add("SelectString: " + selectString + " levert " + (Convert.ToInt32(drToegewezenFactuur.GetUpperBound(0)) + 1).ToString() + " regels op");
