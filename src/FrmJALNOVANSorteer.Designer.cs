@@ -68,6 +68,7 @@ namespace PelviTix
             this.knVerplaats.Text = "Verplaats";
             this.ttScripta.SetToolTip(this.knVerplaats, "Verplaats de getoonde factuur naar de gekozen administratie");
             this.knVerplaats.UseVisualStyleBackColor = true;
+            this.knVerplaats.Click += new System.EventHandler(this.knVerplaats_Click);
             // 
             // FrmJALNOVANSorteer
             // 

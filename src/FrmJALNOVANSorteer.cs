@@ -68,6 +68,25 @@ namespace PelviTix
 
         }
 
+        private void knVerplaats_Click(object sender, EventArgs e)
+        {
+            MultiColumnComboBox mcbAdministraties = (MultiColumnComboBox)this.Controls["mcbJALNOVANAdministraties"];
+            if (mcbAdministraties.SelectedIndex == -1)
+            {
+                ScriptaMessageBoxNew.Show("Kies eerst een administratie, bewerking afgebroken", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
+                return;
+            }
+            if (bestanden.GetUpperBound(0) < VolgnummmerDocument)
+            {
+                ToonFactuur(VolgnummmerDocument);
+                return;
+            }
+            string bestand = bestanden[VolgnummmerDocument];
+            System.IO.File.Move(bestand, System.IO.Path.Combine(mcbAdministraties.GetSelectedColumn("JALNOVANAdministratieDirectory"), System.IO.Path.GetFileName(bestand)));
+            VolgnummmerDocument++;
+            ToonFactuur(VolgnummmerDocument);
+        }
+
         private void FrmJALNOVANSorteer_KeyDown(object sender, KeyEventArgs e)
         {
             ScriptaMessageBoxNew.Show(e.KeyCode.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");

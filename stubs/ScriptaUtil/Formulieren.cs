@@ -119,6 +119,11 @@ namespace ScriptaUtil
                 e.DrawBackground();
                 if (e.Index < 0) return;
                 DataRowView rij = (DataRowView)mcb.Items[e.Index];
+                if ((e.State & DrawItemState.ComboBoxEdit) != 0)
+                {
+                    TextRenderer.DrawText(e.Graphics, rij[DisplayMember].ToString(), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left);
+                    return;
+                }
                 int links = e.Bounds.Left;
                 for (int k = 0; k <= Kolommen.GetUpperBound(0); k++)
                 {

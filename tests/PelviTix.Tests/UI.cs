@@ -98,7 +98,8 @@ namespace PelviTix.Tests
 
         public static T Open<T>() where T : Form
         {
-            return Application.OpenForms.OfType<T>().LastOrDefault();
+            // onder Mono blijft een gesloten formulier soms in OpenForms staan
+            return Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed);
         }
 
         public static void Klik(Control ouder, string knop)
