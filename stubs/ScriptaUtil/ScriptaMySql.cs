@@ -4,8 +4,12 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using MySqlConnector;
+
+// de tests vullen hun gegevens met dtParameters en RunParameters
+[assembly: InternalsVisibleTo("PelviTix.Tests")]
 
 namespace ScriptaUtil
 {

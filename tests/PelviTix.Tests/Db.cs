@@ -1,45 +1,19 @@
-using System;
-using System.Configuration;
 using System.Data;
-using MySqlConnector;
+using ScriptaUtil;
 
 namespace PelviTix.Tests
 {
-    /// <summary>Testgegevens in de database van het programma; waarden als parameters @p0, @p1, ...</summary>
+    /// <summary>Testgegevens in de testdatabase pelvitix_test; waarden als parameters @p0, @p1, ...</summary>
     public static class Db
     {
-        private static MySqlCommand Opdracht(MySqlConnection conn, string sql, object[] waarden)
-        {
-            MySqlCommand cmd = new MySqlCommand(sql, conn);
-            for (int i = 0; i < waarden.Length; i++) cmd.Parameters.AddWithValue("@p" + i, waarden[i] ?? DBNull.Value);
-            return cmd;
-        }
-
-        private static MySqlConnection Verbinding()
-        {
-            MySqlConnection conn = new MySqlConnection(ConfigurationManager.ConnectionStrings["ScriptaMySql"].ConnectionString);
-            conn.Open();
-            return conn;
-        }
-
         public static int Run(string sql, params object[] waarden)
         {
-            using (MySqlConnection conn = Verbinding())
-            {
-                MySqlCommand cmd = Opdracht(conn, sql, waarden);
-                cmd.ExecuteNonQuery();
-                return (int)cmd.LastInsertedId;
-            }
+            return (int)ScriptaMySql.RunParameters(sql, "", waarden);
         }
 
         public static DataTable Lees(string sql, params object[] waarden)
         {
-            using (MySqlConnection conn = Verbinding())
-            {
-                DataTable dt = new DataTable();
-                new MySqlDataAdapter(Opdracht(conn, sql, waarden)).Fill(dt);
-                return dt;
-            }
+            return ScriptaMySql.dtParameters(sql, "", waarden);
         }
 
         public static void Leeg()
