@@ -47,7 +47,7 @@ namespace PelviTix.Tests
                 aanlog.Start();
                 FrmPelviTixHoofdmenu hoofd = new FrmPelviTixHoofdmenu();
                 hoofd.Show();
-                hoofd.msHoofdmenu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Inlezen AccountView").PerformClick();
+                UI.Menu(hoofd, "Inlezen AccountView");
                 aanlog.Stop();
                 UI.Wacht(() => Db.Lees("Select * from JALNOVAN001PelviTix where not isnull(JALNOVANSubNr)").Rows.Count == 2);
 

@@ -30,7 +30,7 @@ namespace PelviTix.Tests
                 + "JALNOVANSubNr, JALNOVANAantekening) values ('ADM2', '5', @p0, 1, 'CRED9', 'c')", Path.Combine(dir2, "c.pdf"));
             FrmPelviTixSelect lijst = new FrmPelviTixSelect { pubdtAdministraties = FrmPelviTixHoofdmenu.dtAdministraties() };
             lijst.Show();
-            UI.Wacht(() => Grid(lijst).Columns.Contains("knBekijk") && Grid(lijst).Rows.Count == 5);
+            UI.Wacht(() => Grid(lijst).Columns.Contains("knBekijk") && Grid(lijst).Rows.Count == 5 && lijst.Controls.ContainsKey("mcbCrediteuren"));
             return lijst;
         }
 
@@ -55,7 +55,8 @@ namespace PelviTix.Tests
                 MultiColumnComboBox administraties = UI.Control<MultiColumnComboBox>(lijst, "mcbAdministraties");
                 administraties.SelectedValue = "ADM2";
                 UI.Wacht(() => Grid(lijst).Rows.Count == 1 && Aantekeningen(lijst)[0] == "c");
-                Assert.Equal(new object[] { "CRED9" }, UI.Control<MultiColumnComboBox>(lijst, "mcbCrediteuren").Items.Cast<DataRowView>().Select(r => r[0]).ToArray());
+                // het crediteurencombo wordt na het vullen opnieuw gemaakt
+                UI.Wacht(() => UI.Control<MultiColumnComboBox>(lijst, "mcbCrediteuren").Items.Cast<DataRowView>().Select(r => r[0]).SequenceEqual(new object[] { "CRED9" }));
                 Assert.Empty(UI.Meldingen);
             });
         }

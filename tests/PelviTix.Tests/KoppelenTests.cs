@@ -17,7 +17,7 @@ namespace PelviTix.Tests
         {
             FrmPelviTixHoofdmenu hoofd = new FrmPelviTixHoofdmenu();
             hoofd.Show();
-            hoofd.msHoofdmenu.Items.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
+            UI.Menu(hoofd, item);
             return UI.Open<FrmPelviTix>();
         }
 

@@ -16,9 +16,6 @@ namespace PelviTix.Tests
             return hoofd;
         }
 
-        private static void Menu(FrmPelviTixHoofdmenu hoofd, string item) =>
-            hoofd.msHoofdmenu.Items.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
-
         [Fact]
         public void VerplaatstFacturenNaarDeGekozenAdministratie()
         {
@@ -30,7 +27,7 @@ namespace PelviTix.Tests
                 Db.Administratie("ADM1", dir1);
                 Db.Administratie("ADM2", dir2);
                 FrmPelviTixHoofdmenu hoofd = Hoofd();
-                Menu(hoofd, "Sorteren");
+                UI.Menu(hoofd, "Sorteren");
                 FrmJALNOVANSorteer frm = UI.Open<FrmJALNOVANSorteer>();
                 AxAcroPDF viewer = frm.Controls.OfType<AxAcroPDF>().Single();
                 MultiColumnComboBox administraties = UI.Control<MultiColumnComboBox>(frm, "mcbJALNOVANAdministraties");
@@ -53,7 +50,7 @@ namespace PelviTix.Tests
                 Assert.Equal(2, Directory.GetFiles(dir2).Length);
 
                 // Koppelen vindt de verplaatste factuur in de standaard administratie
-                Menu(hoofd, "Koppelen");
+                UI.Menu(hoofd, "Koppelen");
                 FrmPelviTix koppelen = UI.Open<FrmPelviTix>();
                 UI.Wacht(() => UI.Control<TextBox>(koppelen, "tbFactuurBestand").Text == Path.Combine(dir1, eerste));
             });
@@ -68,7 +65,7 @@ namespace PelviTix.Tests
             {
                 Db.Administratie("ADM1", "/tmp/a1");
                 Program.DirectorySorteerFacturen = directory ? UI.MaakDirectory("SorteerLeeg") : "";
-                Menu(Hoofd(), "Sorteren");
+                UI.Menu(Hoofd(), "Sorteren");
                 Assert.Equal(new[] { melding }, UI.Meldingen);
                 // zonder directory sluit het formulier zich
                 Assert.Equal(directory, Application.OpenForms.OfType<FrmJALNOVANSorteer>().Any(f => !f.IsDisposed));

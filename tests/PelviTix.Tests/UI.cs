@@ -102,6 +102,12 @@ namespace PelviTix.Tests
             return Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed);
         }
 
+        /// <summary>Een menu-item van het hoofdvenster, zoals de gebruiker het kiest.</summary>
+        public static void Menu(FrmPelviTixHoofdmenu hoofd, string item)
+        {
+            hoofd.msHoofdmenu.Items.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
+        }
+
         public static void Klik(Control ouder, string knop)
         {
             Control<Button>(ouder, knop).PerformClick();
