@@ -280,7 +280,10 @@ namespace PelviTix
                                             VolgnummerGetoondeFactuur++;
                                         }
                                         else
+                                        {
                                             ScriptaMessageBoxNew.Show("Niet voorziene situatie, waarschuw Bureau Noorderlicht", "");
+                                            VolgnummerGetoondeFactuur++;
+                                        }
                                     }
 
                                 }

@@ -65,6 +65,21 @@ namespace PelviTix.Tests
             });
         }
 
+        [Fact]
+        public void KoppelenGaatNaEenNietVoorzieneSituatieDoor()
+        {
+            UI.Run(() =>
+            {
+                // de eerste factuur in de directory is goedgekeurd zonder bladzijde, de tweede een nieuwe scan
+                string[] bestanden = Directory.GetFiles(UI.MaakDirectory("NietVoorzien", "a.pdf", "b.pdf"));
+                Db.Administratie("ADM1", Path.GetDirectoryName(bestanden[0]));
+                Db.Factuur("ADM1", bestanden[0], goedgekeurd: 1);
+                FrmPelviTix frm = Menu("Koppelen");
+                UI.Wacht(() => Tb(frm, "tbFactuurBestand").Text == bestanden[1]);
+                Assert.Equal(new[] { "Niet voorziene situatie, waarschuw Bureau Noorderlicht" }, UI.Meldingen);
+            });
+        }
+
         [Theory]
         [InlineData("", "IF", "1", "Geef nog een administratie, bewaren afgebroken")]
         [InlineData("ADM1", "", "1", "Geef nog een dagboekcode, bewaren afgebroken")]
