@@ -335,8 +335,11 @@ namespace PelviTix
             if (FI.Exists)
             {
                 // Starting a file path opens it in the program associated with PDF files on this
-                // computer.
-                Process.Start(BestandsNaam);
+                // computer; Mono does not start a document, there the desktop's opener does.
+                if (Type.GetType("Mono.Runtime") != null)
+                    Process.Start("xdg-open", "\"" + BestandsNaam.Replace("\\", "/") + "\"");
+                else
+                    Process.Start(BestandsNaam);
             }
             else
             {

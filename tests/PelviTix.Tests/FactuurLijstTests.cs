@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -117,6 +119,29 @@ namespace PelviTix.Tests
                 invoer.Stop();
                 Assert.Equal(new[] { "d" }, grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Cells["JALNOVANAantekening"].Value.ToString()));
                 Assert.Empty(UI.Meldingen);
+            });
+        }
+
+        [Fact]
+        public void ExterneViewerGeeftDeFactuurAanDeOpener()
+        {
+            UI.Run(() =>
+            {
+                FrmPelviTixSelect lijst = Open(out string dir1);
+                // een eigen xdg-open vooraan in PATH schrijft zijn argument weg
+                string bin = UI.MaakDirectory("Opener"), geopend = Path.Combine(bin, "geopend");
+                File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + geopend + "\n");
+                Process.Start(new ProcessStartInfo("chmod", "+x " + Path.Combine(bin, "xdg-open")) { UseShellExecute = false }).WaitForExit();
+                string path = Environment.GetEnvironmentVariable("PATH");
+                Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+                try
+                {
+                    UI.KlikCel(Grid(lijst), "knOpties", 3);
+                    Optie(lijst, "OptiesExterneViewer");
+                    UI.Wacht(() => File.Exists(geopend) && File.ReadAllText(geopend).EndsWith("\n"));
+                }
+                finally { Environment.SetEnvironmentVariable("PATH", path); }
+                Assert.Equal(Path.Combine(dir1, "a.pdf") + "\n", File.ReadAllText(geopend));
             });
         }
 
