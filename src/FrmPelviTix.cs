@@ -205,7 +205,7 @@ namespace PelviTix
             for (int i = VolgnummerGetoondeFactuur; i <= bestanden.GetUpperBound(0); i++)
             {
                 tbAantalGoedTeKeuren.Text = (bestanden.GetUpperBound(0) - i).ToString();
-                if (bestanden[i].Substring(bestanden[i].LastIndexOf('.')).ToLower() == ".pdf")
+                if (Path.GetExtension(bestanden[i]).ToLower() == ".pdf")
                 {
                     lstFactuurActies.Add("Gezocht wordt naar factuur: " + bestanden[i].Substring(bestanden[i].LastIndexOf(Path.DirectorySeparatorChar)).ToLower());
                     string selectString = "JALNOVANBestandsnaam = '" + bestanden[i].Replace("\\", "/").Replace("'", "''") + "' ";

@@ -137,7 +137,7 @@ namespace PelviTix
                         for (int i = 0; i <= bestanden.GetUpperBound(0); i++)               // Zoek de scans
                         {
                             // Only files with a .pdf extension, in any letter case, are taken.
-                            if (bestanden[i].Substring(bestanden[i].LastIndexOf('.')).ToLower() == ".pdf")
+                            if (Path.GetExtension(bestanden[i]).ToLower() == ".pdf")
                             {
                                 // Each scan is matched against all invoices of this
                                 // administration, not against the filtered grid, so a file already

@@ -21,7 +21,7 @@ namespace PelviTix.Tests
         // ADM1: a gelezen (status 3), b goedgekeurd (1), d geboekt (2), e niet goedgekeurd (0) en scan.pdf niet bewaard; ADM2: c
         private static FrmPelviTixSelect Open(out string dir1)
         {
-            dir1 = UI.MaakDirectory("Lijst1", "a.pdf", "b.pdf", "d.pdf", "e.pdf", "scan.pdf", "geen.txt");
+            dir1 = UI.MaakDirectory("Lijst1", "a.pdf", "b.pdf", "d.pdf", "e.pdf", "scan.pdf", "geen.txt", "leesmij");
             string dir2 = UI.MaakDirectory("Lijst2", "c.pdf");
             Db.Administratie("ADM1", dir1);
             Db.Administratie("ADM2", dir2);
