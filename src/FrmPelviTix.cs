@@ -104,6 +104,7 @@ namespace PelviTix
                     axAcroPDF2.CreateControl();
                     axAcroPDF2.LoadFile(pubZoekBestand);
                     axAcroPDF2.Show();
+                    tbFactuurBestand.Text = pubZoekBestand.Replace("\\", "/");
                     knVolgende.Visible = false;
                     knBlader.Visible = false;
                 }
@@ -477,10 +478,15 @@ namespace PelviTix
         {
             if (tbFactuurNummer.Text == "")
             {
+                if (tbFactuurBestand.Text == "")
+                {
+                    ScriptaMessageBoxNew.Show("Kies eerst een factuur, bewerking afgebroken", "");
+                    return;
+                }
                 string sqlString = "Insert into " + PrefixTabellen + "PelviTix " +
                     " (JALNOVANAdministratie, JALNOVANDagboek, JALNOVANDagboekbladzijde, JALNOVANBestandsnaam, JALNOVANInvoerDatum, JALNOVANInvoerGebruiker, JALNOVANInvoerComputer ) " +
                     "values ('" + SqlTekst(tbAdminCode.Text) + "', '" + SqlTekst(tbDagboekCode.Text) + "', '" + SqlTekst(tbBladzijde.Text) + "', '" +
-                    SqlTekst(bestanden[VolgnummerGetoondeFactuur].Replace("\\", "/")) + "', " + ScriptaMySql.MaakMySqlDatum(DateTime.Today) + ", '" +
+                    SqlTekst(tbFactuurBestand.Text) + "', " + ScriptaMySql.MaakMySqlDatum(DateTime.Today) + ", '" +
                     SqlTekst(ScriptaUtil.Program.Gebruiker) + "', '" + SqlTekst(Environment.MachineName.ToString()) + "')";
 
                 tbFactuurNummer.Text = (await ScriptaMySql.RunSQLAutonummer(sqlString)).ToString();

@@ -268,6 +268,7 @@ namespace PelviTix
                     {
                         FrmPelviTix frmFacturen = new FrmPelviTix();
                         frmFacturen.pubZoekBestand = DirectoryFacturen.Replace("/", "\\") + "\\" + dgvSelect.Rows[RegelNummer].Cells["JALNOVANAantekening"].Value.ToString();
+                        frmFacturen.pubAdminCode = mcbAdministraties.SelectedValue.ToString();
                         frmFacturen.Show();
                     }
                 }

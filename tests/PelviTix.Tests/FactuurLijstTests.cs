@@ -97,6 +97,11 @@ namespace PelviTix.Tests
                 Assert.NotSame(factuur, scan);
                 Assert.True(File.Exists(scan.pubZoekBestand));
                 Assert.EndsWith("scan.pdf", scan.pubZoekBestand);
+                // een aantekening bewaart de scan onder de administratie van de lijst
+                UI.Control<TextBox>(scan, "tbAantekening").Text = "later";
+                UI.Klik(scan, "knAantekening");
+                UI.Wacht(() => Db.Lees("Select * from JALNOVAN001PelviTix where JALNOVANAdministratie = 'ADM1' and JALNOVANAantekening = 'later' "
+                    + "and JALNOVANBestandsnaam = @p0", Path.Combine(dir1, "scan.pdf")).Rows.Count == 1);
 
                 // Opties van regel a: Opnieuw AV maakt de crediteur leeg, Bestandsnaam toont de eigenschappen
                 UI.KlikCel(grid, "knOpties", 3);

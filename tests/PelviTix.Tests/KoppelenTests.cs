@@ -62,6 +62,13 @@ namespace PelviTix.Tests
                 UI.Wacht(() => UI.Meldingen.Contains("Laatste factuur bereikt"));
                 Assert.Equal("Gewijzigde gegevens worden verwijderd, doorgaan?", UI.Meldingen[1]);
                 Assert.Null(Factuur(tweede));
+
+                // na de laatste factuur is er niets meer te bewaren
+                Tb(frm, "tbDagboekCode").Text = "IF";
+                Tb(frm, "tbBladzijde").Text = "13";
+                UI.Klik(frm, "knBewaarFactuur");
+                UI.Wacht(() => UI.Meldingen.Contains("Kies eerst een factuur, bewerking afgebroken"));
+                Assert.Equal(1, Db.Lees("Select * from JALNOVAN001PelviTix").Rows.Count);
             });
         }
 
