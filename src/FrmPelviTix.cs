@@ -142,6 +142,7 @@ namespace PelviTix
                 return;
             }
             LaatsteFactuurBereikt = false;
+            VolgnummerGetoondeFactuur = 0;
             if (Directory.Exists(tbDirectory.Text))
             {
                  bestanden = Directory.GetFiles(tbDirectory.Text);

@@ -69,6 +69,11 @@ namespace PelviTix.Tests
                 UI.Klik(frm, "knBewaarFactuur");
                 UI.Wacht(() => UI.Meldingen.Contains("Kies eerst een factuur, bewerking afgebroken"));
                 Assert.Equal(1, Db.Lees("Select * from JALNOVAN001PelviTix").Rows.Count);
+
+                // Zoek in een andere directory begint bij de eerste factuur daarvan
+                Tb(frm, "tbDirectory").Text = UI.MaakDirectory("Koppelen2", "c.pdf");
+                UI.Klik(frm, "knGo");
+                UI.Wacht(() => Tb(frm, "tbFactuurBestand").Text.EndsWith("c.pdf"));
             });
         }
 
