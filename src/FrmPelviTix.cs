@@ -129,7 +129,8 @@ namespace PelviTix
         {
 
             FolderBrowserDialog dg = new FolderBrowserDialog();
-            dg.ShowDialog();
+            if (dg.ShowDialog() != DialogResult.OK)
+                return;
             tbDirectory.Text = dg.SelectedPath;
             pubZoekDirectory = dg.SelectedPath;
         }
