@@ -21,11 +21,11 @@ namespace PelviTix
         }
         protected override void Nieuw()
         {
-            FrmJALNOVANAdministratiesMaint newBaseMaint = new FrmJALNOVANAdministratiesMaint();
+            FrmJALNOVANAdministratiesMaint newFrmJALNOVANAdministratiesMaint = new FrmJALNOVANAdministratiesMaint();
             // The flag is set before the form is shown, so a newly added administration can show
             // up when this list is active again.
             pubVerversDGVonActivated = true;
-            newBaseMaint.Show();
+            newFrmJALNOVANAdministratiesMaint.Show();
         }
         protected async override Task VulDGVAsync()
         {
@@ -67,7 +67,7 @@ namespace PelviTix
         {
             // Clicks on the column or row header come in with index -1 and must not select a row.
             if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
-            var headerText = dgvSelect.Columns[e.ColumnIndex].Name;
+            var KolomName = dgvSelect.Columns[e.ColumnIndex].Name;
             RegelNummer = e.RowIndex;
             // A value of -1 means no row is marked yet; the previous mark is cleared first so only
             // the clicked row stays highlighted.
@@ -78,13 +78,13 @@ namespace PelviTix
             RegelNummerGemarkeerd = RegelNummer;
             Formulieren.DGVMarkeerRegel(dgvSelect, RegelNummerGemarkeerd, true);
             //Bewerk knop
-            if (headerText == "knBewerk")
+            if (KolomName == "knBewerk")
             {
-                FrmJALNOVANAdministratiesMaint newFrmJALNOVANInkoopInvoerMaint = new FrmJALNOVANAdministratiesMaint();
+                FrmJALNOVANAdministratiesMaint newFrmJALNOVANAdministratiesMaint = new FrmJALNOVANAdministratiesMaint();
                 // The number is read from the column added with that exact name above; renaming
                 // either side breaks this lookup.
-                newFrmJALNOVANInkoopInvoerMaint.pubAdministratieNummer = Convert.ToInt32(dgvSelect.Rows[RegelNummer].Cells["JALNOVANAdministratieNummmer"].Value);
-                newFrmJALNOVANInkoopInvoerMaint.Show();
+                newFrmJALNOVANAdministratiesMaint.pubAdministratieNummer = Convert.ToInt32(dgvSelect.Rows[RegelNummer].Cells["JALNOVANAdministratieNummmer"].Value);
+                newFrmJALNOVANAdministratiesMaint.Show();
             }
         }
         private void FrmJALNOVANAdministratiesSelect_Load(object sender, EventArgs e)

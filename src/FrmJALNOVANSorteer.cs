@@ -10,7 +10,7 @@ namespace PelviTix
     public partial class FrmJALNOVANSorteer : FrmJALNOVANMaintBasis
     {
         private string[] bestanden;
-        private int VolgnummmerDocument;
+        private int VolgnummerDocument;
         public string pubDirectorySorteerFacturen = "";
         private AxAcroPDF axAcroPDF2 = new AxAcroPDF();
         public FrmJALNOVANSorteer()
@@ -49,7 +49,7 @@ namespace PelviTix
             bestanden = System.IO.Directory.GetFiles(pubDirectorySorteerFacturen, "*.pdf");
 
             ToonFactuur(0);
-            VolgnummmerDocument = 0;
+            VolgnummerDocument = 0;
         }
 
         private void ToonFactuur(int Nummer)
@@ -76,15 +76,15 @@ namespace PelviTix
                 ScriptaMessageBoxNew.Show("Kies eerst een administratie, bewerking afgebroken", "", MessageBoxButtons.OK, MessageBoxIcon.None, true, "", "n/a");
                 return;
             }
-            if (bestanden.GetUpperBound(0) < VolgnummmerDocument)
+            if (bestanden.GetUpperBound(0) < VolgnummerDocument)
             {
-                ToonFactuur(VolgnummmerDocument);
+                ToonFactuur(VolgnummerDocument);
                 return;
             }
-            string bestand = bestanden[VolgnummmerDocument];
+            string bestand = bestanden[VolgnummerDocument];
             System.IO.File.Move(bestand, System.IO.Path.Combine(mcbAdministraties.GetSelectedColumn("JALNOVANAdministratieDirectory"), System.IO.Path.GetFileName(bestand)));
-            VolgnummmerDocument++;
-            ToonFactuur(VolgnummmerDocument);
+            VolgnummerDocument++;
+            ToonFactuur(VolgnummerDocument);
         }
 
         private void FrmJALNOVANSorteer_KeyDown(object sender, KeyEventArgs e)

@@ -132,11 +132,11 @@ namespace PelviTix
                             {
                                 // When a page has several creditor lines, only the first one is
                                 // used.
-                                DataTable drFiltered = dtAVBoekingen.Select("ACCT_NR =  '" + drAdmJALNOVAN[0]["JALNOVANAdministratieCrediteurenRekening"].ToString().Trim() + "'").CopyToDataTable();
+                                DataTable dtFiltered = dtAVBoekingen.Select("ACCT_NR =  '" + drAdmJALNOVAN[0]["JALNOVANAdministratieCrediteurenRekening"].ToString().Trim() + "'").CopyToDataTable();
                                 // The sign is flipped, so -1210.5 is stored as 1210.5. Invariant
                                 // culture keeps the decimal point a dot in the SQL text, whatever
                                 // the regional setting.
-                                string bedrag = (Convert.ToDouble(drFiltered.Rows[0]["Amount"]) * -1d)
+                                string bedrag = (Convert.ToDouble(dtFiltered.Rows[0]["Amount"]) * -1d)
                                     .ToString(CultureInfo.InvariantCulture);
                                 // Started without waiting for the result. Once JALNOVANSubNr is filled,
                                 // the invoice no longer matches the pending filter and is not
@@ -144,10 +144,10 @@ namespace PelviTix
                                 clAsync.FireAndForget(
                                     ScriptaMySql.RunSQLAsync(
                                         "Update " + ScriptaUtil.Program.ApplicatiePrefix + ScriptaUtil.Program.VestigingString + "PelviTix "
-                                        + " set JALNOVANSubNr = '" + SqlTekst(drFiltered.Rows[0]["Sub_Nr"].ToString().Trim()) + "'"
+                                        + " set JALNOVANSubNr = '" + SqlTekst(dtFiltered.Rows[0]["Sub_Nr"].ToString().Trim()) + "'"
                                         + ", JALNOVANAmount = " + bedrag
-                                        + ", JALNOVANFactuurDatum = " + ScriptaMySql.MaakMySqlDatum(Convert.ToDateTime(drFiltered.Rows[0]["TRN_DATE"]))
-                                        + ", JALNOVANFactuurNummerCrediteur = '" + SqlTekst(drFiltered.Rows[0]["INV_NR"].ToString().Trim()) + "'"
+                                        + ", JALNOVANFactuurDatum = " + ScriptaMySql.MaakMySqlDatum(Convert.ToDateTime(dtFiltered.Rows[0]["TRN_DATE"]))
+                                        + ", JALNOVANFactuurNummerCrediteur = '" + SqlTekst(dtFiltered.Rows[0]["INV_NR"].ToString().Trim()) + "'"
                                         + " where JALNOVANFactuurNummmer = " + dtDagboek.Rows[iBk]["JALNOVANFactuurNummmer"].ToString()));
                             }
                         }
