@@ -40,7 +40,7 @@ namespace PelviTix
             // Set standard fields if empty
             if (tbScriptaComputer.Text == "")
             {
-                tbScriptaComputer.Text = Environment.MachineName.ToString();
+                tbScriptaComputer.Text = Environment.MachineName;
             }
             if (tbScriptaGebruiker.Text == "")
             {

@@ -57,7 +57,7 @@ namespace PelviTix
             if (pubDagboekCode != "")
                 tbDagboekCode.Text = pubDagboekCode;
 
-            if (pubZoekDirectory.ToString() != "")
+            if (pubZoekDirectory != "")
                 tbDirectory.Text = pubZoekDirectory;
 
             axAcroPDF2.Width = this.Width - 100;
@@ -213,7 +213,7 @@ namespace PelviTix
                     lstFactuurActies.Add("Gezocht wordt naar factuur: " + bestanden[i].Substring(bestanden[i].LastIndexOf(Path.DirectorySeparatorChar)).ToLower());
                     string selectString = "JALNOVANBestandsnaam = '" + bestanden[i].Replace("\\", "/").Replace("'", "''") + "' ";
                     DataRow[] drToegewezenFactuur = dtToegewezenFacturen.Select(selectString);
-                    lstFactuurActies.Add("SelectString: " + selectString + " levert " + (Convert.ToInt32(drToegewezenFactuur.GetUpperBound(0)) + 1).ToString() + " regels op");
+                    lstFactuurActies.Add("SelectString: " + selectString + " levert " + (drToegewezenFactuur.GetUpperBound(0) + 1).ToString() + " regels op");
                     if (drToegewezenFactuur.GetUpperBound(0) == -1)
                     {
                         lstFactuurActies.Add("  Factuur komt nog niet voor in tabel facturen");
@@ -225,7 +225,7 @@ namespace PelviTix
                             axAcroPDF2.CreateControl();
                             axAcroPDF2.LoadFile(bestanden[i]);
                             axAcroPDF2.Show();
-                            tbFactuurBestand.Text = bestanden[i].ToString().Replace("\\", "/");
+                            tbFactuurBestand.Text = bestanden[i].Replace("\\", "/");
                             return;
                         }
                         else
@@ -395,7 +395,7 @@ namespace PelviTix
                 }
                 try
                 {
-                    int aa = Convert.ToInt32(tbBladzijde.Text);
+                    Convert.ToInt32(tbBladzijde.Text);
                 }
                 catch
                 {
@@ -489,7 +489,7 @@ namespace PelviTix
                     " (JALNOVANAdministratie, JALNOVANDagboek, JALNOVANDagboekbladzijde, JALNOVANBestandsnaam, JALNOVANInvoerDatum, JALNOVANInvoerGebruiker, JALNOVANInvoerComputer ) " +
                     "values ('" + SqlTekst(tbAdminCode.Text) + "', '" + SqlTekst(tbDagboekCode.Text) + "', '" + SqlTekst(tbBladzijde.Text) + "', '" +
                     SqlTekst(tbFactuurBestand.Text) + "', " + ScriptaMySql.MaakMySqlDatum(DateTime.Today) + ", '" +
-                    SqlTekst(ScriptaUtil.Program.Gebruiker) + "', '" + SqlTekst(Environment.MachineName.ToString()) + "')";
+                    SqlTekst(ScriptaUtil.Program.Gebruiker) + "', '" + SqlTekst(Environment.MachineName) + "')";
 
                 tbFactuurNummer.Text = (await ScriptaMySql.RunSQLAutonummer(sqlString)).ToString();
             }

@@ -261,7 +261,7 @@ namespace PelviTix
                     if (FactuurNummerInt > 0)
                     {
                         FrmPelviTix frmFacturen = new FrmPelviTix();
-                        frmFacturen.pubFactuurNummer = Convert.ToInt32(FactuurNummer);            // Reeds gescande en geparseerde factuur
+                        frmFacturen.pubFactuurNummer = FactuurNummerInt;            // Reeds gescande en geparseerde factuur
                         frmFacturen.Show();
                     }
                     else if (FactuurNummerInt == 0)     // ingelezen maar nog niet geparseerd
